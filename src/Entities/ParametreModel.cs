@@ -1,0 +1,10 @@
+namespace Alpha.Tescil.Model.Entities;
+
+/// <summary>
+/// Name/value pair, also reused as a two-field carrier in the withholding query.
+/// </summary>
+public  class ParametreModel
+{
+    public string ParametreAdi { get; set; }
+    public string Deger { get; set; }
+}

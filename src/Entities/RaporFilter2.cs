@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Alpata.Model.General;
+namespace Alpha.Tescil.Model.Entities;
+
+/// <summary>
+/// Variant of RaporFilter with an upper-group switch and no branch list.
+/// </summary>
+public class RaporFilter2
+    {
+        public string RaporTipi { get; set; }
+
+        public string Tarih { get; set; }
+
+        public string Tarih2 { get; set; }
+
+        public string BultenNo { get; set; }
+
+        public string SatisSekliAltId { get; set; }
+
+        public string Baslik { get; set; }
+        public List<long?> UrunListesi { get; set; }
+        public List<string> SatisSekliListe { get; set; }
+        public bool UstGrup { get; set; }
+    }

@@ -1,0 +1,22 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Alpata.Model.General;
+using Alpata.Model.Scaffolding;
+
+namespace Alpha.Tescil.Model.Entities
+{
+    [Table("TblTescilHareketYilTanim")]
+    public partial class TescilHareketYilTanim: ModelBase
+    {
+      
+        /// <summary>
+        /// Code and name are each unique on their own, so a duplicate year name fails on save.
+        /// </summary>
+        [IndexKey(IndexName = "Kod", IsUnique = true, Order = 0, IsletmeKontrol = true)]
+        public string? Kod { get; set; }
+
+
+        [IndexKey(IndexName = "Ad", IsUnique = true, Order = 0, IsletmeKontrol = true)]
+        public string? Adi { get; set; }
+    }
+}

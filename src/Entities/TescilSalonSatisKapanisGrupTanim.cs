@@ -1,0 +1,18 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.Tescil.Model.Entities
+{
+    [Table("TblTescilSalonSatisKapanisGrupTanim")]
+    public partial class TescilSalonSatisKapanisGrupTanim : ModelBase
+    {
+        /// <summary>
+        /// Both code and description are required, but neither is unique.
+        /// </summary>
+        [Required(ErrorMessage = "{0} Alanı boş olamaz!")]
+        public string Kodu { get; set; }
+        [Required(ErrorMessage = "{0} Alanı boş olamaz!")]
+        public string Aciklama { get; set; }
+    }
+}

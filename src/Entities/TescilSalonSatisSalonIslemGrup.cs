@@ -1,0 +1,18 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.Tescil.Model.Entities
+{
+    [Table("TblTescilSalonSatisSalonIslemGrup")]
+    public partial class TescilSalonSatisSalonIslemGrup : ModelBase
+    {
+        /// <summary>
+        /// This joins a hall to a transaction group; duplicate pairs are not blocked here.
+        /// </summary>
+        [Required(ErrorMessage = "{0} Alanı boş olamaz!")]
+        public long SalonId { get; set; }
+        [Required(ErrorMessage = "{0} Alanı boş olamaz!")]
+        public long IslemGrupId { get; set; }
+    }
+}
