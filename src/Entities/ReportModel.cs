@@ -1,4 +1,4 @@
-using Telvenor.Model.General;
+using Alpata.Model.General;
 
 namespace Alpha.Tescil.Model.Entities;
 

@@ -1,4 +1,4 @@
-using Telvenor.Model.General;
+using Alpata.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 
@@ -47,6 +47,13 @@ public class TescilBeyanname : ModelBase
     public long? SicilId { get; set; }
     public long? AjanSicilId { get; set; } 
     public long? SimsarSicilId { get; set; }
+    /// <summary>
+    /// The seller: member Id, salon Id and registry sub-record Id, read by the withholding
+    /// calculation.
+    /// </summary>
+    public long? SaticiId { get; set; }
+    public long? SaticiSicilId { get; set; }
+    public long? SaticiSicilAltId { get; set; }
     /// <summary>
     /// NotMapped, so items must be loaded and saved on their own by BeyannameId.
     /// </summary>

@@ -1,4 +1,4 @@
-using Telvenor.Model.General;
+using Alpata.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 
@@ -22,6 +22,10 @@ public class TescilBeyannameDetay : ModelBase
     /// Stored line amount, kept as its own value rather than computed here.
     /// </summary>
     public double Tutar { get; set; } 
+    /// <summary>
+    /// Line amount in EUR, the base of the registration fee.
+    /// </summary>
+    public double TutarEur { get; set; }
     public long? SatisSekliAltId { get; set; } 
     public DateTime? FatMusTarih { get; set; } 
     public string FatMusIlkNo { get; set; } 
@@ -45,6 +49,12 @@ public class TescilBeyannameDetay : ModelBase
     public double Tescil { get; set; } 
     public double Gecikme { get; set; }
     public double Stopaj { get; set; }
+    /// <summary>
+    /// Fee and withholding figures written by TescilHesaplamaExtensions.
+    /// </summary>
+    public double? TescilUcretYuzde { get; set; }
+    public double? TeminatStopaji { get; set; }
+    public double StopajUcreti { get; set; }
     public double Soh { get; set; }
     public double DigerUcret { get; set; }
     public double Bagkur { get; set; }

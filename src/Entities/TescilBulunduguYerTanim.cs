@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Telvenor.Model.General;
+using Alpata.Model.General;
 
 namespace Alpha.Tescil.Model.Entities;
 

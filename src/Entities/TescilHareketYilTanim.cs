@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Alpata.Model.General;
-using Alpata.Model.Scaffolding;
 
 namespace Alpha.Tescil.Model.Entities
 {

@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel;
 using Alpata.Model.General;
-using Alpata.Model.Scaffolding;
 namespace Alpha.Tescil.Model.Entities
 {
     [Table("TblTescilMenseiTanim")]

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using Alpata.Model.General;
-using Alpata.Model.Scaffolding;
 
 
 namespace Alpha.Tescil.Model.Entities

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations.Schema;
 
 using Alpata.Model.General;
-using Alpata.Model.Scaffolding;
 
 namespace Alpha.Tescil.Model.Entities
 {

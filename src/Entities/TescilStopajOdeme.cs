@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 
 using Alpata.Model.General;
-using Alpata.Model.Scaffolding;
 
 namespace Alpha.Tescil.Model.Entities
 {

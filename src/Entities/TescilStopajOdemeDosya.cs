@@ -1,5 +1,4 @@
 using Alpata.Model.General;
-using Alpata.Model.Scaffolding;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using Alpata.Model.General;
-using Alpata.Model.Scaffolding;
 
 
 namespace Alpha.Tescil.Model.Entities

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
-using Telvenor.Model.General;
+using Alpata.Model.General;
 
 namespace Alpha.Tescil.Model.Entities;
 
@@ -16,7 +16,7 @@ public class TescilUcretParametreleri : ModelBase
     /// any other number matches neither member.
     /// </summary>
     public int IslemTipi { get; set; }
-    public double Deger { get; set; }
+    public double? Deger { get; set; }
 
     /// <summary>
     /// Not mapped to a column, so it is never stored or loaded with the row; it holds several type

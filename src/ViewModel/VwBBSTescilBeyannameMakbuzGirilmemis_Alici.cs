@@ -1,4 +1,4 @@
-using Telvenor.Model.General;
+using Alpata.Model.General;
 using Alpha.Tescil.Model.Entities;
 using System;
 using System.Collections.Generic;

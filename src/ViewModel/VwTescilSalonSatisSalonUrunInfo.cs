@@ -1,4 +1,4 @@
-using Telvenor.Model.General;
+using Alpata.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Alpha.Tescil.Model.ViewModel

@@ -1,9 +1,9 @@
-using Telvenor.Model.General;
+using Alpata.Model.General;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Reflection.PortableExecutable;
 
-namespace Alpha.WebTescil.Model.ViewModel
+namespace Alpha.Tescil.Model.ViewModel
 {
     /// <summary>
     /// Rows come from the VwTescilStokHareketGroupBy view. Property names must stay equal to its
