@@ -35,7 +35,7 @@ public static class TescilHesaplamaExtensions
             // Mevcut tescil ücretlerini getir
             var tescilUcretleri = await context.TescilUcretParametreleris
                 .AsNoTracking()
-                .Where(u => u.TescilUcretTipId == tescil.SatisSekliId && u.TescilTipId == u.TescilTipId)
+                .Where(u => u.TescilUcretTipId == tescil.SatisSekliId && u.TescilTipId == tescil.TescilTipId)
                 .FirstOrDefaultAsync();
 
 
@@ -44,8 +44,8 @@ public static class TescilHesaplamaExtensions
             Console.WriteLine("Math.Ceiling" + Math.Ceiling(Math.Round(tescildetay.TutarEur, 2) * 20) / 20);
 
             Console.WriteLine("TescilUcret" + tescilUcretleri);
-            // When no fee row matches the sale type, the fee percentage becomes 0. That in turn
-            // forces the fixed Bagkur value below and a withholding of 0.
+            // When no fee row matches the sale type and the declaration type, the fee percentage
+            // becomes 0. That in turn forces the fixed Bagkur value below and a withholding of 0.
             if (tescilUcretleri == null)
             {
                 // Varsayılan değer ata
