@@ -40,9 +40,9 @@ public sealed class TescilHesaplamaExtensionsTests : IDisposable
     private static TescilBeyanname Tescil() =>
         new() { SatisSekliId = 1, TescilTipId = 1, SaticiId = 7, SaticiSicilId = 8, SaticiSicilAltId = 9 };
 
-    private static async Task<TescilBeyannameDetay> Hesapla(double tutarEur = 1234.567)
+    private static async Task<TescilBeyannameDetay> Hesapla()
     {
-        var tescildetay = new TescilBeyannameDetay { TutarEur = tutarEur };
+        var tescildetay = new TescilBeyannameDetay { TutarEur = 1234.567 };
         await TescilHesaplamaExtensions.TescilHesaplamalariYapAsync(Tescil(), tescildetay);
         return tescildetay;
     }
