@@ -1,5 +1,6 @@
 using Alpha.Tescil.Model;
 using Alpha.Tescil.Model.Entities;
+using Alpha.Tescil.Model.Enums;
 using Alpha.Tescil.Model.Extensions;
 using Alpha.Tescil.Model.ViewModel;
 
@@ -12,7 +13,7 @@ using (var context = new TescilContext())
     context.Database.EnsureCreated();
     context.TescilUcretParametreleris.Add(new TescilUcretParametreleri
     {
-        TescilUcretTipId = 1, TescilTipId = 1, IslemTipi = 0, Deger = 2
+        TescilUcretTipId = 1, TescilTipId = 1, IslemTipi = (int)TescilIslemTipi.Oran, Deger = 2
     });
     context.Parametrelers.AddRange(
         new ParametreModel { ParametreAdi = "BAGKUR", Deger = "2" },

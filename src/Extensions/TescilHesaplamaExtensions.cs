@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Alpata.Model.General;
 using Alpha.Tescil.Model.Entities;
+using Alpha.Tescil.Model.Enums;
 using Alpha.Tescil.Model.ViewModel;
 using Microsoft.EntityFrameworkCore;
 
@@ -24,7 +25,7 @@ public static class TescilHesaplamaExtensions
         TescilBeyannameDetay tescildetay)
     {
         if (tescil == null || tescildetay == null)
-            throw new ArgumentNullException(nameof(tescil));
+            throw new ArgumentNullException(tescil == null ? nameof(tescil) : nameof(tescildetay));
 
         try
         {            
@@ -61,12 +62,12 @@ public static class TescilHesaplamaExtensions
                 if (hesaplanacakTescilUcreti > 0)
                 {
                     // The EUR amount is rounded to 2 decimals, then raised to the next multiple of
-                    // 0.05 and divided by Deger; IslemTipi 0 scales the result by 1000. Example:
-                    // 1234.567 becomes 1234.57, then 1234.6; with Deger 2 and IslemTipi 0 that is
-                    // 1234.6 / 2 * 1000 = 617300.
+                    // 0.05 and divided by Deger; a rate row (IslemTipi Oran) scales the result by
+                    // 1000. Example: 1234.567 becomes 1234.57, then 1234.6; with Deger 2 and
+                    // IslemTipi Oran that is 1234.6 / 2 * 1000 = 617300.
                     tescildetay.TescilUcretYuzde = Math.Ceiling(Math.Round(tescildetay.TutarEur, 2) * 20) / 20
                         / hesaplanacakTescilUcreti
-                        * (tescilUcretleri.IslemTipi == 0 ? 1000 : 1);
+                        * (tescilUcretleri.IslemTipi == (int)TescilIslemTipi.Oran ? 1000 : 1);
 
                     Console.WriteLine("Tescil Ucret denilen Math.Ceiling(Math.Round(tescildetay.TutarEur, 2) * 20) / 20"+Math.Ceiling(Math.Round(tescildetay.TutarEur, 2) * 20) / 20);
                     Console.WriteLine("Tescil Ucret denilen hesaplanacakTescilUcreti"+ hesaplanacakTescilUcreti);

@@ -7,8 +7,8 @@ namespace Alpha.Tescil.Model.ViewModel;
 public class VwTescilUcretParametreleri : ModelBase
 {
     /// <summary>
-    /// Fee bracket. The calculation divides by Deger, and IslemTipi 0 multiplies the result by
-    /// 1000.
+    /// Fee bracket. The calculation divides by Deger, and IslemTipi Oran (2) multiplies the result
+    /// by 1000.
     /// </summary>
     public long TescilUcretTipId { get; set; }
 

@@ -1,5 +1,6 @@
 using Alpha.Tescil.Model;
 using Alpha.Tescil.Model.Entities;
+using Alpha.Tescil.Model.Enums;
 using Alpha.Tescil.Model.Extensions;
 using Alpha.Tescil.Model.ViewModel;
 using Xunit;
@@ -32,7 +33,7 @@ public sealed class TescilHesaplamaExtensionsTests : IDisposable
         context.SaveChanges();
     }
 
-    private static TescilUcretParametreleri Ucret(long tescilTipId = 1, double? deger = 2, int islemTipi = 0) =>
+    private static TescilUcretParametreleri Ucret(long tescilTipId = 1, double? deger = 2, int islemTipi = (int)TescilIslemTipi.Oran) =>
         new() { TescilUcretTipId = 1, TescilTipId = tescilTipId, Deger = deger, IslemTipi = islemTipi };
 
     private static ParametreModel Parametre(string adi, string deger) => new() { ParametreAdi = adi, Deger = deger };
@@ -81,9 +82,9 @@ public sealed class TescilHesaplamaExtensionsTests : IDisposable
     }
 
     [Fact]
-    public async Task An_IslemTipi_other_than_0_is_not_scaled_by_1000()
+    public async Task A_fixed_fee_row_is_not_scaled_by_1000()
     {
-        Ekle(Ucret(islemTipi: 2));
+        Ekle(Ucret(islemTipi: (int)TescilIslemTipi.Sabit));
 
         Assert.Equal(617.3, (await Hesapla()).TescilUcretYuzde);
     }
